@@ -35,10 +35,11 @@ namespace Zalvonix.Palo.Activator
 			InitializeComponent();
 
             string curAssName = Assembly.GetExecutingAssembly().Location.ToLower(CultureInfo.InvariantCulture);
-            // Everything before "activator.exe" in the lowercased path is kept, trailing separator
+            // Everything before "activator.exe", found in the lowercased path, is kept as the original
+            // path spells it (a case-sensitive file system needs that), trailing separator
             // included, so "LOCAL" can be appended directly. If the file name differs, IndexOf
             // returns -1 and Substring throws here.
-            string curAssPath = curAssName.Substring(0, curAssName.IndexOf("activator.exe"));
+            string curAssPath = Assembly.GetExecutingAssembly().Location.Substring(0, curAssName.IndexOf("activator.exe"));
            
 			// try to write key HKEY_LOCAL_MACHINE
 			try

@@ -30,7 +30,7 @@ public class main : System.Windows.Forms.Form {
 			string exePath = Assembly.GetExecutingAssembly().Location.ToLower(CultureInfo.InvariantCulture);
 			// The executable path is lowercased first, so this match ignores case. The prefix
 			// before "starter.exe" ends with the directory separator.
-			string sDir = exePath.Substring(0, exePath.IndexOf("starter.exe"));
+			string sDir = Assembly.GetExecutingAssembly().Location.Substring(0, exePath.IndexOf("starter.exe"));
 			// look for registry key
 			if (System.IO.File.Exists(sDir + @"LOCAL")) {
 				// Installation in local mode
