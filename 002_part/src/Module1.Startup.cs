@@ -136,9 +136,8 @@ internal partial class Module1
         }
         if (xw() && !qd && __native_startup_state == __enative_startup_state.__uninitialized)
         {
-            // The native runtime has no initializers of its own to run; from here on it is owed a
-            // _cexit, which yp makes.
-            __native_startup_state = __enative_startup_state.__initializing;
+            // The native runtime has no initializers of its own to run, so it goes straight to
+            // initialized; from here on it is owed a _cexit, which yp makes.
             qm = true;
             __native_startup_state = __enative_startup_state.__initialized;
             qd = true;
