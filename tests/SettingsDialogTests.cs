@@ -42,6 +42,21 @@ public class SettingsDialogTests : Settings
     }
 
     [Fact]
+    public void OpeningWithoutAStoredLanguageShowsEnglish()
+    {
+        using (RegistryKey settings = Registry.Users.OpenSubKey(@".DEFAULT\" + SettingsPath, true))
+        {
+            settings.DeleteValue("ActiveLanguage");
+        }
+
+        using (SettingsDialog dialog = Open())
+        {
+            Assert.Equal("Add-in settings", dialog.Text);
+            Assert.Equal("en-US", Control<ComboBox>(dialog, "lang").SelectedValue);
+        }
+    }
+
+    [Fact]
     public void ApplyWritesTheChosenSettingsAndCloses()
     {
         SettingsDialog dialog = Open();

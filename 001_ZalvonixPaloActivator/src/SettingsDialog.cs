@@ -53,6 +53,7 @@ namespace Zalvonix.Palo.Activator
 				{
 					key.SetValue("LoadBehavior", 3);
 				}
+				key.Close();
 			}
 			catch
 			{
@@ -166,9 +167,9 @@ namespace Zalvonix.Palo.Activator
 			// Get language from registry, if the key is missing then use 'en-US'
 			if(key != null)
 			{
-				// ActiveLanguage must hold a valid culture name; a missing value or unknown code
+				// A missing ActiveLanguage value means 'en-US', as in GetValues; an unknown code
 				// makes CultureInfo throw out of the constructor.
-				ci = new CultureInfo((string)key.GetValue("ActiveLanguage"));
+				ci = new CultureInfo((string)key.GetValue("ActiveLanguage", "en-US"));
 			}
 			else
 			{
