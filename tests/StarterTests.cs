@@ -60,17 +60,20 @@ public class StarterTests : Settings
         Assert.Equal(ExcelStub + " /m /e\n", ExcelStarts());
     }
 
-    [Fact]
-    public void AQuotedClickToRunCommandKeepsItsQuotesAndSplitsAfterThem()
+    [Theory]
+    [InlineData("\"C:\\Program Files\\excel.exe\" /m /e", "\"C:\\Program Files\\excel.exe\"", "/m /e")]
+    [InlineData("\"C:\\Program Files\\excel.exe\"", "\"C:\\Program Files\\excel.exe\"", "")]
+    [InlineData("C:\\excel.exe", "C:\\excel.exe", "")]
+    public void AClickToRunCommandIsSplitIntoProgramAndArguments(string command, string program, string arguments)
     {
         Write(Registry.LocalMachine, ClickToRunPath + @"\Common\InstallRoot\Virtual", "VirtualExcel", "1");
-        Write(Registry.LocalMachine, ClickToRunPath + @"\CVH\Click2runExcel", "Excel", "\"C:\\Program Files\\excel.exe\" /m /e");
+        Write(Registry.LocalMachine, ClickToRunPath + @"\CVH\Click2runExcel", "Excel", command);
         ProcessStartInfo start = new ProcessStartInfo("EXCEL.EXE") { Verb = "open" };
 
         Starter.GetMethod("CheckForClick2Run", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { start });
 
-        Assert.Equal("\"C:\\Program Files\\excel.exe\"", start.FileName);
-        Assert.Equal("/m /e", start.Arguments);
+        Assert.Equal(program, start.FileName);
+        Assert.Equal(arguments, start.Arguments);
         Assert.Equal("", start.Verb);
     }
 

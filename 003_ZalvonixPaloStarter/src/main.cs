@@ -20,6 +20,7 @@ public class main : System.Windows.Forms.Form {
 		CultureInfo originalCulture = Thread.CurrentThread.CurrentCulture;
 		CultureInfo originalUICulture = Thread.CurrentThread.CurrentUICulture;
 		Process pExcel = null;
+		int activeBefore = 0;
 		try	{
 			// Set en-US culture, to have same behaviour on every system (avoid problems with double conversion and other formatting problems)
 			Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
@@ -36,6 +37,7 @@ public class main : System.Windows.Forms.Form {
 				// Installation in local mode
 				try {
 					palo = Registry.CurrentUser.OpenSubKey(@"Software\Zalvonix\Palo\XlAddin", true);
+					if (palo == null) throw new IOException();
 				} catch {
 					MessageBox.Show("Failed to open Xladdin key in current user!");
 					return;
@@ -44,6 +46,7 @@ public class main : System.Windows.Forms.Form {
 				// Installation in global mode
 				try {
 					palo = Registry.Users.OpenSubKey(@".DEFAULT\Software\Zalvonix\Palo\XlAddin", true);
+					if (palo == null) throw new IOException();
 				} catch {
 					MessageBox.Show("Failed to open Xladdin key in all users!");
 					return;
@@ -54,7 +57,6 @@ public class main : System.Windows.Forms.Form {
 			sExcelExe = (string)palo.GetValue(@"ExcelPath");
 
 			// preserve old state
-			int activeBefore = 0;
 			// The value is compared as text, so a stored DWORD 0 and a string "0" both count as
 			// inactive.
 			if (palo.GetValue("Active").ToString() == "0") {
@@ -94,6 +96,10 @@ public class main : System.Windows.Forms.Form {
 				msg += " !";
 			}
 			LogError(msg, ex);
+			// Excel did not start, so the flag that this run set is taken back at once.
+			if (pExcel != null && activeBefore == 0) {
+				palo.SetValue(@"Active", 0);
+			}
 
 			object culture = null;
 
@@ -165,6 +171,7 @@ public class main : System.Windows.Forms.Form {
 			if(val != null) {
 				res = val.ToString();
 			}
+			reg.Close();
 		}
 		return res;
 	}
@@ -184,17 +191,20 @@ public class main : System.Windows.Forms.Form {
 			int pos = -1;
 			// This splits a command line into program and arguments. For "\"C:\x\excel.exe\" /e",
 			// the program is "\"C:\x\excel.exe\"" with its quotes kept. pos + 2 skips the closing
-			// quote and the following space, leaving "/e".
+			// quote and the following space, leaving "/e"; with nothing after the quote, args stay empty.
 			if(res[0] == '"') {
 				pos = res.IndexOf('"', 1);
 				file = res.Substring(0, pos + 1);
-				args = res.Substring(pos + 2);
+				args = res.Substring(Math.Min(pos + 2, res.Length));
 			} else {
 				// An unquoted command is split at its first space, so "excel.exe /e" gives
-				// "excel.exe" and "/e".
+				// "excel.exe" and "/e"; a command without a space is all program.
 				pos = res.IndexOf(' ');
+				if(pos < 0) {
+					pos = res.Length;
+				}
 				file = res.Substring(0, pos);
-				args = res.Substring(pos + 1);
+				args = res.Substring(Math.Min(pos + 1, res.Length));
 			}
 			psi.FileName = file;
 			psi.Arguments = args;
