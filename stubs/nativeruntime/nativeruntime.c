@@ -1,7 +1,7 @@
 /*
- * Stand-in for the native runtime that Module1 (002_part) was linked against: the C runtime's
- * allocation, move, error and exit members, and the runtime members that Module1's own code
- * calls (zy, aad, aaj, aak, aal). Only what Module1 calls is here.
+ * Stand-in for the native runtime that Module1 (Zalvonix.Palo.Comm) was linked against: the C
+ * runtime's allocation, move, error and exit members, and the runtime members that Module1's own
+ * code calls (zy, aad, aaj, aak, aal). Only what Module1 calls is here.
  *
  * Module1 keeps native pointers in 32-bit ints, as built for 32-bit Windows, and widens them by
  * sign extension, so all memory handed out here is mapped below 2 GiB. Encoded pointers are
