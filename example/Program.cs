@@ -7,8 +7,8 @@ internal static unsafe class Program
 {
     private static void Main()
     {
-        Console.WriteLine("BoolOpXOR is native code " + Module1.ue(BoolOp.BoolOpXOR));
-        Console.WriteLine("CompareOpGTE is native code " + Module1.uf(CompareOp.CompareOpGTE));
+        Console.WriteLine("BoolOpXOR is native code " + Module1.NativeBoolOp(BoolOp.BoolOpXOR));
+        Console.WriteLine("CompareOpGTE is native code " + Module1.NativeCompareOp(CompareOp.CompareOpGTE));
 
         int[] values = { 3, 1, 4, 1, 5 };
         byte* vector = stackalloc byte[24];

@@ -53,8 +53,8 @@ public unsafe class Module1Tests
     [Fact]
     public void OperatorsHaveTheirNativeCodesAndOthersFallBack()
     {
-        Assert.Equal(new[] { 0, 1, 2, 3 }, new[] { BoolOp.BoolOpAND, BoolOp.BoolOpOR, BoolOp.BoolOpXOR, (BoolOp)9 }.Select(Module1.ue));
-        Assert.Equal(new[] { 0, 1, 2, 3, 4, 5, 6, 7 }, new[] { CompareOp.CompareOpLT, CompareOp.CompareOpGT, CompareOp.CompareOpLTE, CompareOp.CompareOpGTE, CompareOp.CompareOpEQ, CompareOp.CompareOpNEQ, CompareOp.CompareOpTRUE, (CompareOp)9 }.Select(Module1.uf));
+        Assert.Equal(new[] { 0, 1, 2, 3 }, new[] { BoolOp.BoolOpAND, BoolOp.BoolOpOR, BoolOp.BoolOpXOR, (BoolOp)9 }.Select(Module1.NativeBoolOp));
+        Assert.Equal(new[] { 0, 1, 2, 3, 4, 5, 6, 7 }, new[] { CompareOp.CompareOpLT, CompareOp.CompareOpGT, CompareOp.CompareOpLTE, CompareOp.CompareOpGTE, CompareOp.CompareOpEQ, CompareOp.CompareOpNEQ, CompareOp.CompareOpTRUE, (CompareOp)9 }.Select(Module1.NativeCompareOp));
     }
 
     [Fact]

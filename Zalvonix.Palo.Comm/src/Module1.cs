@@ -997,7 +997,7 @@ internal partial class Module1
     /// <summary>
     /// Maps to native codes: AND is 0, OR is 1, XOR is 2, and any other value is 3.
     /// </summary>
-    internal static int ue(Zalvonix.Palo.Comm.BoolOp op)
+    internal static int NativeBoolOp(Zalvonix.Palo.Comm.BoolOp op)
     {
         switch (op)
         {
@@ -1026,7 +1026,7 @@ internal partial class Module1
     /// The native order differs from the names: LT 0, GT 1, LTE 2, GTE 3, EQ 4, NEQ 5, TRUE 6, and
     /// anything else 7. Do not reorder these by enum position.
     /// </summary>
-    internal static int uf(Zalvonix.Palo.Comm.CompareOp op)
+    internal static int NativeCompareOp(Zalvonix.Palo.Comm.CompareOp op)
     {
         switch (op)
         {
