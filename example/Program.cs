@@ -13,20 +13,20 @@ internal static unsafe class Program
         int[] values = { 3, 1, 4, 1, 5 };
         byte* vector = stackalloc byte[24];
         byte* iterator = stackalloc byte[8];
-        Module1.us((std.cb*)vector, (uint)values.Length);
+        Module1.IntVectorAllocate((std.cb*)vector, (uint)values.Length);
         int* first = (int*)*(int*)(vector + 12);
         fixed (int* source = values)
         {
-            *(int*)(vector + 16) = (int)Module1.xe(source, source + values.Length, first, null, default, default);
+            *(int*)(vector + 16) = (int)Module1.CopyInts(source, source + values.Length, first, null, default, default);
         }
-        int* end = Module1.xc(Module1.uq((std.cb*)vector, (std.ag*)iterator));
+        int* end = Module1.IntIteratorPointer(Module1.IntVectorEnd((std.cb*)vector, (std.ag*)iterator));
         int sum = 0;
-        for (int* p = Module1.xc(Module1.up((std.cb*)vector, (std.ag*)iterator)); p != end; p++)
+        for (int* p = Module1.IntIteratorPointer(Module1.IntVectorBegin((std.cb*)vector, (std.ag*)iterator)); p != end; p++)
         {
             sum += *p;
         }
-        Console.WriteLine("vector<int> of " + Module1.ur((std.cb*)vector) + " at 0x" + ((long)first).ToString("x") + ", sum " + sum);
-        Module1.ut((std.cb*)vector);
+        Console.WriteLine("vector<int> of " + Module1.IntVectorSize((std.cb*)vector) + " at 0x" + ((long)first).ToString("x") + ", sum " + sum);
+        Module1.IntVectorFree((std.cb*)vector);
 
         Module1._AtModuleExit_m(&Goodbye);
         Console.WriteLine("exit function registered");

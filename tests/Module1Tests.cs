@@ -176,23 +176,23 @@ public unsafe class Module1Tests
         byte* vector = stackalloc byte[24];
         byte* iterator = stackalloc byte[8];
 
-        Assert.True(Module1.us((std.cb*)vector, 5u));
+        Assert.True(Module1.IntVectorAllocate((std.cb*)vector, 5u));
         int* first = (int*)*(int*)(vector + 12);
         Assert.InRange((long)first, 1L, int.MaxValue);
         fixed (int* source = values)
         {
-            *(int*)(vector + 16) = (int)Module1.xe(source, source + values.Length, first, null, default, default);
+            *(int*)(vector + 16) = (int)Module1.CopyInts(source, source + values.Length, first, null, default, default);
         }
         List<int> read = new List<int>();
-        int* end = Module1.xc(Module1.uq((std.cb*)vector, (std.ag*)iterator));
-        for (int* p = Module1.xc(Module1.up((std.cb*)vector, (std.ag*)iterator)); p != end; p++)
+        int* end = Module1.IntIteratorPointer(Module1.IntVectorEnd((std.cb*)vector, (std.ag*)iterator));
+        for (int* p = Module1.IntIteratorPointer(Module1.IntVectorBegin((std.cb*)vector, (std.ag*)iterator)); p != end; p++)
         {
             read.Add(*p);
         }
-        Assert.Equal(5u, Module1.ur((std.cb*)vector));
+        Assert.Equal(5u, Module1.IntVectorSize((std.cb*)vector));
         Assert.Equal(values, read);
 
-        Module1.ut((std.cb*)vector);
+        Module1.IntVectorFree((std.cb*)vector);
         Assert.False(Mapped(first));
         Assert.Equal(0, *(int*)(vector + 12));
     }
@@ -204,21 +204,21 @@ public unsafe class Module1Tests
         byte* vector = stackalloc byte[24];
         byte* iterator = stackalloc byte[8];
 
-        Assert.True(Module1.va((std.cc*)vector, 4u));
+        Assert.True(Module1.DoubleVectorAllocate((std.cc*)vector, 4u));
         double* first = (double*)*(int*)(vector + 12);
         fixed (double* source = values)
         {
-            *(int*)(vector + 16) = (int)Module1.xh(source, source + values.Length, first, null, default, default);
+            *(int*)(vector + 16) = (int)Module1.CopyDoubles(source, source + values.Length, first, null, default, default);
         }
-        Assert.Equal(2u, Module1.uz((std.cc*)vector));
-        Assert.Equal(2.5, *Module1.xf(Module1.ux((std.cc*)vector, (std.ah*)iterator)));
-        Assert.Equal(-1.0, Module1.xf(Module1.uy((std.cc*)vector, (std.ah*)iterator))[-1]);
-        Module1.vb((std.cc*)vector);
+        Assert.Equal(2u, Module1.DoubleVectorSize((std.cc*)vector));
+        Assert.Equal(2.5, *Module1.DoubleIteratorPointer(Module1.DoubleVectorBegin((std.cc*)vector, (std.ah*)iterator)));
+        Assert.Equal(-1.0, Module1.DoubleIteratorPointer(Module1.DoubleVectorEnd((std.cc*)vector, (std.ah*)iterator))[-1]);
+        Module1.DoubleVectorFree((std.cc*)vector);
         Assert.False(Mapped(first));
 
         IntPtr address = (IntPtr)vector;
-        Assert.Throws<ArgumentOutOfRangeException>(() => Module1.us((std.cb*)address, 1073741824u));
-        Assert.Throws<ArgumentOutOfRangeException>(() => Module1.va((std.cc*)address, 536870912u));
+        Assert.Throws<ArgumentOutOfRangeException>(() => Module1.IntVectorAllocate((std.cb*)address, 1073741824u));
+        Assert.Throws<ArgumentOutOfRangeException>(() => Module1.DoubleVectorAllocate((std.cc*)address, 536870912u));
     }
 
     [Fact]
@@ -230,10 +230,10 @@ public unsafe class Module1Tests
         vector[4] = 64;
         close(-1);
 
-        Module1.up((std.cb*)vector, (std.ag*)iterator);
+        Module1.IntVectorBegin((std.cb*)vector, (std.ag*)iterator);
         int sound = Marshal.GetLastWin32Error();
         vector[4] = 32;
-        Module1.up((std.cb*)vector, (std.ag*)iterator);
+        Module1.IntVectorBegin((std.cb*)vector, (std.ag*)iterator);
 
         Assert.Equal(9, sound);
         Assert.Equal(22, Marshal.GetLastWin32Error());

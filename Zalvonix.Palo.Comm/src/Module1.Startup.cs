@@ -84,22 +84,22 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe int* vl(std.ck* self, uint count)
+    internal static unsafe int* AllocateInts(std.ck* self, uint count)
     {
         return (int*)@new(count * 4u);
     }
 
-    internal static unsafe double* vs(std.co* self, uint count)
+    internal static unsafe double* AllocateDoubles(std.co* self, uint count)
     {
         return (double*)@new(count * 8u);
     }
 
-    internal static void vi()
+    internal static void IntVectorTooLong()
     {
         throw new System.ArgumentOutOfRangeException("_Capacity", "vector<int> too long");
     }
 
-    internal static void vp()
+    internal static void DoubleVectorTooLong()
     {
         throw new System.ArgumentOutOfRangeException("_Capacity", "vector<double> too long");
     }

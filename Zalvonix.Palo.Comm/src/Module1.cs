@@ -1075,7 +1075,7 @@ internal partial class Module1
         delete((void*)*(int*)self);
     }
 
-    internal static unsafe std.ag* up(std.cb* self, std.ag* iterator)
+    internal static unsafe std.ag* IntVectorBegin(std.cb* self, std.ag* iterator)
     {
         // Layout read here: first at offset 12, last at 16, end of capacity at 20.
         int* first = (int*)*(int*)((nint)self + 12);
@@ -1091,7 +1091,7 @@ internal partial class Module1
         return iterator;
     }
 
-    internal static unsafe std.ag* uq(std.cb* self, std.ag* iterator)
+    internal static unsafe std.ag* IntVectorEnd(std.cb* self, std.ag* iterator)
     {
         int* last = (int*)*(int*)((nint)self + 16);
         *(int*)iterator = 0;
@@ -1104,7 +1104,7 @@ internal partial class Module1
         return iterator;
     }
 
-    internal static unsafe uint ur(std.cb* self)
+    internal static unsafe uint IntVectorSize(std.cb* self)
     {
         // Element count is the byte distance divided by 4. Example: a distance of 40 bytes gives
         // 10 ints.
@@ -1112,7 +1112,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool us(std.cb* self, uint _Capacity)
+    internal static unsafe bool IntVectorAllocate(std.cb* self, uint _Capacity)
     {
         *(int*)((nint)self + 12) = 0;
         *(int*)((nint)self + 16) = 0;
@@ -1126,16 +1126,16 @@ internal partial class Module1
         // 4294967292. vg returns the same limit.
         if (1073741823u < _Capacity)
         {
-            vi();
+            IntVectorTooLong();
         }
-        int* buffer = vl((std.ck*)((nint)self + 8), _Capacity);
+        int* buffer = AllocateInts((std.ck*)((nint)self + 8), _Capacity);
         *(int*)((nint)self + 12) = (int)buffer;
         *(int*)((nint)self + 16) = (int)buffer;
         *(int*)((nint)self + 20) = (int)((int)_Capacity * 4 + (nint)buffer);
         return true;
     }
 
-    internal static unsafe void ut(std.cb* self)
+    internal static unsafe void IntVectorFree(std.cb* self)
     {
         uint first = (uint)(*(int*)((nint)self + 12));
         // A null begin means nothing was allocated. The pointers are reset either way.
@@ -1191,7 +1191,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.ah* ux(std.cc* self, std.ah* iterator)
+    internal static unsafe std.ah* DoubleVectorBegin(std.cc* self, std.ah* iterator)
     {
         double* first = (double*)*(int*)((nint)self + 12);
         *(int*)iterator = 0;
@@ -1204,7 +1204,7 @@ internal partial class Module1
         return iterator;
     }
 
-    internal static unsafe std.ah* uy(std.cc* self, std.ah* iterator)
+    internal static unsafe std.ah* DoubleVectorEnd(std.cc* self, std.ah* iterator)
     {
         double* last = (double*)*(int*)((nint)self + 16);
         *(int*)iterator = 0;
@@ -1217,7 +1217,7 @@ internal partial class Module1
         return iterator;
     }
 
-    internal static unsafe uint uz(std.cc* self)
+    internal static unsafe uint DoubleVectorSize(std.cc* self)
     {
         // Element count is the byte distance divided by 8. Example: a distance of 80 bytes gives
         // 10 doubles.
@@ -1225,7 +1225,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool va(std.cc* self, uint _Capacity)
+    internal static unsafe bool DoubleVectorAllocate(std.cc* self, uint _Capacity)
     {
         *(int*)((nint)self + 12) = 0;
         *(int*)((nint)self + 16) = 0;
@@ -1238,16 +1238,16 @@ internal partial class Module1
         // same limit.
         if (536870911u < _Capacity)
         {
-            vp();
+            DoubleVectorTooLong();
         }
-        double* buffer = vs((std.co*)((nint)self + 8), _Capacity);
+        double* buffer = AllocateDoubles((std.co*)((nint)self + 8), _Capacity);
         *(int*)((nint)self + 12) = (int)buffer;
         *(int*)((nint)self + 16) = (int)buffer;
         *(int*)((nint)self + 20) = (int)((int)_Capacity * 8 + (nint)buffer);
         return true;
     }
 
-    internal static unsafe void vb(std.cc* self)
+    internal static unsafe void DoubleVectorFree(std.cc* self)
     {
         uint first = (uint)(*(int*)((nint)self + 12));
         if (first != 0u)
@@ -1301,7 +1301,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same limit as the check in us.
+    /// Same limit as the check in IntVectorAllocate.
     /// </summary>
     internal static unsafe uint vg(std.cb* self)
     {
@@ -1497,7 +1497,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe int* xc(std.ag* _It)
+    internal static unsafe int* IntIteratorPointer(std.ag* _It)
     {
         return (int*)*(int*)((nint)_It + 4);
     }
@@ -1508,7 +1508,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe int* xe(int* _First, int* _Last, int* _Dest, std.ck* allocator, std._Scalar_ptr_iterator_tag pointerTag, std._Range_checked_iterator_tag checkedTag)
+    internal static unsafe int* CopyInts(int* _First, int* _Last, int* _Dest, std.ck* allocator, std._Scalar_ptr_iterator_tag pointerTag, std._Range_checked_iterator_tag checkedTag)
     {
         int byteCount;
         // Example: 12 bytes between the pointers gives count 3 and 12 bytes copied.
@@ -1525,7 +1525,7 @@ internal partial class Module1
         return (int*)end;
     }
 
-    internal static unsafe double* xf(std.ah* _It)
+    internal static unsafe double* DoubleIteratorPointer(std.ah* _It)
     {
         return (double*)*(int*)((nint)_It + 4);
     }
@@ -1536,7 +1536,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe double* xh(double* _First, double* _Last, double* _Dest, std.co* allocator, std._Scalar_ptr_iterator_tag pointerTag, std._Range_checked_iterator_tag checkedTag)
+    internal static unsafe double* CopyDoubles(double* _First, double* _Last, double* _Dest, std.co* allocator, std._Scalar_ptr_iterator_tag pointerTag, std._Range_checked_iterator_tag checkedTag)
     {
         int byteCount;
         // Example: 24 bytes between the pointers gives count 3 and 24 bytes copied.
