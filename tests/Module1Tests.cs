@@ -249,8 +249,8 @@ public unsafe class Module1Tests
         shared[1] = 2;
         unused[1] = 1;
 
-        Module1.ze((std.locale.facet*)shared);
-        Module1.ze((std.locale.facet*)unused);
+        Module1.RegisterFacet((std.locale.facet*)shared);
+        Module1.RegisterFacet((std.locale.facet*)unused);
         void* head = Module1.rb;
         void* next = (void*)*(int*)head;
         Assert.Equal(entries + 1, ExitEntries());
@@ -282,8 +282,8 @@ public unsafe class Module1Tests
         array[0] = 2;
         array[1] = (int)elements;
 
-        Module1.ub((arg_str_array_array_w*)array);
-        Module1.ub((arg_str_array_array_w*)array);
+        Module1.FreeStrArrayArray((arg_str_array_array_w*)array);
+        Module1.FreeStrArrayArray((arg_str_array_array_w*)array);
 
         Assert.Equal(0, array[0]);
         Assert.Equal(0, array[1]);
@@ -292,7 +292,7 @@ public unsafe class Module1Tests
         int* value = stackalloc int[3];
         value[0] = 1;
         value[2] = 1234;
-        Module1.tx((arg_palo_value_w*)value);
+        Module1.FreePaloValue((arg_palo_value_w*)value);
         Assert.Equal(1234, value[2]);
     }
 
@@ -302,17 +302,17 @@ public unsafe class Module1Tests
         byte* error = stackalloc byte[36];
         Marshal.Copy(new byte[] { (byte)'b', (byte)'a', (byte)'d', 0 }, 0, (IntPtr)(error + 12), 4);
         *(int*)(error + 32) = 15;
-        Assert.Equal("bad", new string(Module1.su((std.logic_error*)error)));
+        Assert.Equal("bad", new string(Module1.LogicErrorWhat((std.logic_error*)error)));
 
         sbyte* text = (sbyte*)Module1.malloc(32u);
         Marshal.Copy(System.Text.Encoding.ASCII.GetBytes("longer than sixteen characters\0"), 0, (IntPtr)text, 31);
         *(int*)(error + 12) = (int)text;
         *(int*)(error + 32) = 31;
-        Assert.Equal("longer than sixteen characters", new string(Module1.tc((std.runtime_error*)error)));
+        Assert.Equal("longer than sixteen characters", new string(Module1.RuntimeErrorWhat((std.runtime_error*)error)));
 
         *(int*)(error + 4) = (int)text;
         *(int*)(error + 8) = 1;
-        Module1.tu((boost.bad_weak_ptr*)error);
+        Module1.DestroyBadWeakPtr((boost.bad_weak_ptr*)error);
         Assert.Equal(0, *(int*)(error + 4));
         Assert.False(Mapped(text));
     }

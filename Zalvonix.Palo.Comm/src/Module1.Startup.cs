@@ -32,7 +32,7 @@ internal partial class Module1
     internal static bool qm;
 
     /// <summary>
-    /// Head of the facet list that ze fills and _Fac_tidy_m empties.
+    /// Head of the facet list that RegisterFacet fills and _Fac_tidy_m empties.
     /// </summary>
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static unsafe std._Fac_node* rb;
@@ -67,7 +67,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void tz(int element)
+    internal static unsafe void FreeStrArray(int element)
     {
         // One string array: count at offset 0, the table of string pointers at offset 4.
         uint count = (uint)(*(int*)element);
@@ -164,7 +164,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void zc(std._Fac_node* self)
+    internal static unsafe void DestroyFacNode(std._Fac_node* self)
     {
         std.locale.facet* unused = aaj((std.locale.facet*)*(int*)((nint)self + 4));
         if (unused != null)

@@ -938,23 +938,23 @@ internal partial class Module1
         *(int*)self = *(int*)_Pcont;
     }
 
-    internal static unsafe sbyte* su(std.logic_error* self)
+    internal static unsafe sbyte* LogicErrorWhat(std.logic_error* self)
     {
         // The message string object sits 12 bytes into the exception.
         return zy((std.aq*)((nint)self + 12));
     }
 
-    internal static unsafe sbyte* tc(std.runtime_error* self)
+    internal static unsafe sbyte* RuntimeErrorWhat(std.runtime_error* self)
     {
         return zy((std.aq*)((nint)self + 12));
     }
 
-    internal static unsafe void tu(boost.bad_weak_ptr* self)
+    internal static unsafe void DestroyBadWeakPtr(boost.bad_weak_ptr* self)
     {
         aad((std.exception*)self);
     }
 
-    internal static unsafe void tx(arg_palo_value_w* pv)
+    internal static unsafe void FreePaloValue(arg_palo_value_w* pv)
     {
         // The buffer at offset 8 is freed only when the first field is 0. Zeroing the field
         // afterwards makes a second call harmless.
@@ -966,7 +966,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ub(arg_str_array_array_w* sa)
+    internal static unsafe void FreeStrArrayArray(arg_str_array_array_w* sa)
     {
         uint i;
         // Count sits at offset 0 and the element table at offset 4. Nothing is done when the count
@@ -981,7 +981,7 @@ internal partial class Module1
                 {
                     // Elements are 8 bytes apart. Example: element 3 starts 24 bytes into the
                     // table.
-                    tz((int)(i * 8u) + *(int*)((nint)sa + 4));
+                    FreeStrArray((int)(i * 8u) + *(int*)((nint)sa + 4));
                     i = i + 1u;
                 }
                 while (i < (uint)(*(int*)sa));
@@ -1934,7 +1934,7 @@ internal partial class Module1
             {
                 fNode = rb;
                 rb = (std._Fac_node*)*(int*)rb;
-                zd(fNode, 1u);
+                DeleteFacNode(fNode, 1u);
             }
         }
         finally
@@ -1946,11 +1946,11 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void* zd(std._Fac_node* self, uint flags)
+    internal static unsafe void* DeleteFacNode(std._Fac_node* self, uint flags)
     {
-        zc(self);
-        // Bit 1 of flags decides whether the node's own memory is freed after zc. With flags 0,
-        // only zc runs.
+        DestroyFacNode(self);
+        // Bit 1 of flags decides whether the node's own memory is freed after DestroyFacNode.
+        // With flags 0, only DestroyFacNode runs.
         if ((flags & 1u) != 0u)
         {
             delete((void*)self);
@@ -1958,7 +1958,7 @@ internal partial class Module1
         return (void*)self;
     }
 
-    internal static unsafe void ze(std.locale.facet* f)
+    internal static unsafe void RegisterFacet(std.locale.facet* f)
     {
         // Cleanup is registered only when the list is empty. This keeps _Fac_tidy_m registered
         // once per time the list fills from empty.
