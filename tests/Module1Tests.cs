@@ -41,7 +41,7 @@ public unsafe class Module1Tests
     private static void Unload()
     {
         Module1.yb();
-        Module1.yr(null, EventArgs.Empty);
+        Module1.OnDomainUnload(null, EventArgs.Empty);
     }
 
     private static void Load()
@@ -124,10 +124,10 @@ public unsafe class Module1Tests
         Module1.__native_startup_state = __enative_startup_state.__initializing;
         c.LanguageSupport support;
         ModuleLoadException error = null;
-        Module1.yu(&support);
+        Module1.CreateLanguageSupport(&support);
         try
         {
-            Module1.yt(&support);
+            Module1.InitializeModule(&support);
         }
         catch (ModuleLoadException e)
         {
@@ -135,7 +135,7 @@ public unsafe class Module1Tests
         }
         finally
         {
-            Module1.yv(&support);
+            Module1.DestroyLanguageSupport(&support);
         }
         Module1.__native_startup_state = __enative_startup_state.__uninitialized;
         Load();
@@ -150,10 +150,10 @@ public unsafe class Module1Tests
         try
         {
             Assert.False(Module1.xp());
-            Assert.True(Module1.xw());
+            Assert.True(Module1.CanStartNativeRuntime());
             Module1.__native_dllmain_reason = 1u;
             Assert.True(Module1.xq());
-            Assert.False(Module1.xw());
+            Assert.False(Module1.CanStartNativeRuntime());
             Module1.__native_dllmain_reason = 2u;
             Assert.True(Module1.xt());
             Module1.__native_dllmain_reason = 0u;

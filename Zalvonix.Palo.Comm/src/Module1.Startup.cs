@@ -14,7 +14,8 @@ internal partial class Module1
 
     /// <summary>
     /// qb: the default domain's work is done. qd: the native runtime was started here. qm: it is
-    /// owed a _cexit. qe counts the loads that yr or ys still have to undo.
+    /// owed a _cexit. qe counts the loads that OnDomainUnload or CleanupAfterFailedLoad still
+    /// have to undo.
     /// </summary>
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static bool qb;
@@ -56,14 +57,14 @@ internal partial class Module1
     static unsafe Module1()
     {
         c.LanguageSupport languageSupport;
-        yu(&languageSupport);
+        CreateLanguageSupport(&languageSupport);
         try
         {
-            yt(&languageSupport);
+            InitializeModule(&languageSupport);
         }
         finally
         {
-            yv(&languageSupport);
+            DestroyLanguageSupport(&languageSupport);
         }
     }
 
@@ -108,7 +109,7 @@ internal partial class Module1
     /// The default domain's work (the process exit table) belongs to the default domain.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool xv()
+    internal static bool IsDefaultDomain()
     {
         return System.AppDomain.CurrentDomain.IsDefaultAppDomain();
     }
@@ -117,14 +118,14 @@ internal partial class Module1
     /// The native runtime may be started from here unless a native entry point is running.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool xw()
+    internal static bool CanStartNativeRuntime()
     {
         return xt();
     }
 
-    internal static void xz()
+    internal static void StartNativeRuntime()
     {
-        if (xv() && !qb)
+        if (IsDefaultDomain() && !qb)
         {
             _initatexit_m();
             qb = true;
@@ -134,33 +135,33 @@ internal partial class Module1
         {
             throw new System.InvalidOperationException("The native runtime's start did not finish.");
         }
-        if (xw() && !qd && __native_startup_state == __enative_startup_state.__uninitialized)
+        if (CanStartNativeRuntime() && !qd && __native_startup_state == __enative_startup_state.__uninitialized)
         {
             // The native runtime has no initializers of its own to run, so it goes straight to
-            // initialized; from here on it is owed a _cexit, which yp makes.
+            // initialized; from here on it is owed a _cexit, which StopNativeRuntime makes.
             qm = true;
             __native_startup_state = __enative_startup_state.__initialized;
             qd = true;
         }
     }
 
-    internal static unsafe void yn(c.LanguageSupport* _this)
+    internal static unsafe void InitializeAppDomain(c.LanguageSupport* _this)
     {
-        if (xx())
+        if (DefaultDomainNeedsInitialization())
         {
-            yi(_this);
+            InitializeDefaultAppDomain(_this);
         }
         _initatexit_app_domain();
-        ym(_this);
-        // yr does nothing until ps is set, so it is set once yr is registered.
+        RegisterForUnloadEvents(_this);
+        // OnDomainUnload does nothing until ps is set, so it is set once it is registered.
         ps = 1;
     }
 
-    internal static unsafe void yq()
+    internal static unsafe void UninitializeDefaultDomain()
     {
-        if (xv())
+        if (IsDefaultDomain())
         {
-            yp(null);
+            StopNativeRuntime(null);
         }
     }
 

@@ -828,18 +828,18 @@ internal partial class Module1
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static extern void Sleep(uint p0);
 
-    public static partial void aae(string p0, System.Exception p1);
+    public static partial void ThrowModuleLoadException(string message, System.Exception innerException);
 
-    public static partial void aae(string p0);
+    public static partial void ThrowModuleLoadException(string message);
 
     [System.Runtime.InteropServices.DllImport("nativeruntime", EntryPoint = "aaf", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static extern void aaf();
 
-    public static partial void aag(System.Exception p0, System.Exception p1);
+    public static partial void ThrowModuleLoadExceptionHandlerException(System.Exception innerException, System.Exception nestedException);
 
-    public static partial void aah(System.EventHandler p0);
+    public static partial void AddUnloadHandler(System.EventHandler handler);
 
     [System.Runtime.InteropServices.DllImport("nativeruntime", EntryPoint = "_cexit", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -1668,12 +1668,12 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool xx()
+    internal static bool DefaultDomainNeedsInitialization()
     {
         int result;
-        // True in either case: xv holds and qb is clear, or xw holds, qd is clear and startup is
-        // still in its default state.
-        if ((xv() && !qb) || (xw() && !qd && __native_startup_state == default(__enative_startup_state)))
+        // True in either case: IsDefaultDomain holds and qb is clear, or CanStartNativeRuntime
+        // holds, qd is clear and startup is still in its default state.
+        if ((IsDefaultDomain() && !qb) || (CanStartNativeRuntime() && !qd && __native_startup_state == default(__enative_startup_state)))
         {
             result = 1;
         }
@@ -1692,13 +1692,13 @@ internal partial class Module1
 
     internal static void ya()
     {
-        // Resets the flag that stops yr from doing any work.
+        // Resets the flag that stops OnDomainUnload from doing any work.
         ps = 0;
     }
 
     internal static void yb()
     {
-        // Clearing pi allows yr's once-only exchange to succeed again.
+        // Clearing pi allows OnDomainUnload's once-only exchange to succeed again.
         pi = 0;
     }
 
@@ -1727,27 +1727,28 @@ internal partial class Module1
         pl = default(c.Progress.State);
     }
 
-    internal static unsafe void yi(c.LanguageSupport* _this)
+    internal static unsafe void InitializeDefaultAppDomain(c.LanguageSupport* _this)
     {
-        // The message is stored before the work runs, so a failure inside xz reports this text.
-        yy((hj*)_this, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-        xz();
+        // The message is stored before the work runs, so a failure inside StartNativeRuntime
+        // reports this text.
+        SetMessage((MessageHolder*)_this, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+        StartNativeRuntime();
     }
 
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void ym(c.LanguageSupport* _this)
+    internal static unsafe void RegisterForUnloadEvents(c.LanguageSupport* _this)
     {
-        // The message is set first, so a failure while registering yr is reported with it.
-        yy((hj*)_this, "The C++ module failed to load during registration for the unload events.\n");
-        aah(yr);
+        // The message is set first, so a failure while registering OnDomainUnload is reported with it.
+        SetMessage((MessageHolder*)_this, "The C++ module failed to load during registration for the unload events.\n");
+        AddUnloadHandler(OnDomainUnload);
     }
 
-    internal static void yo()
+    internal static void RunAppDomainExitFunctions()
     {
         _app_exit_callback();
     }
 
-    internal static unsafe int yp(void* cookie)
+    internal static unsafe int StopNativeRuntime(void* cookie)
     {
         // The exit callback runs before the flags are cleared.
         _exit_callback();
@@ -1766,54 +1767,55 @@ internal partial class Module1
 
     [System.Runtime.ConstrainedExecution.PrePrepareMethod]
     [System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
-    internal static void yr(object source, System.EventArgs arguments)
+    internal static void OnDomainUnload(object source, System.EventArgs arguments)
     {
         // Interlocked.Exchange lets only the first caller get past this point, and later calls are
         // no-ops. Nothing happens if ps is 0.
         if (ps != 0 && System.Threading.Interlocked.Exchange(ref pi, 1) == 0)
         {
             // The decrement happens before the exit callback. Only the caller that brings qe down
-            // to zero goes on to run yq.
+            // to zero goes on to run UninitializeDefaultDomain.
             bool flag = System.Threading.Interlocked.Decrement(ref qe) == 0;
             _app_exit_callback();
             if ((byte)((!flag) ? 0 : 1) != 0)
             {
-                yq();
+                UninitializeDefaultDomain();
             }
         }
     }
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
-    internal static unsafe void ys(c.LanguageSupport* _this, System.Exception innerException)
+    internal static unsafe void CleanupAfterFailedLoad(c.LanguageSupport* _this, System.Exception innerException)
     {
         try
         {
-            // Same counter protocol as yr. The last holder of qe runs yq after the exit callback.
+            // Same counter protocol as OnDomainUnload. The last holder of qe runs
+            // UninitializeDefaultDomain after the exit callback.
             bool flag = (byte)((System.Threading.Interlocked.Decrement(ref qe) != 0) ? 0 : 1) != 0;
-            yo();
+            RunAppDomainExitFunctions();
             if (flag)
             {
-                yq();
+                UninitializeDefaultDomain();
             }
         }
         catch (System.Exception exception)
         {
             // A failure during cleanup is reported together with the exception that started it, so
             // both survive.
-            aag(innerException, exception);
+            ThrowModuleLoadExceptionHandlerException(innerException, exception);
         }
     }
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
-    internal static unsafe void yt(c.LanguageSupport* _this)
+    internal static unsafe void InitializeModule(c.LanguageSupport* _this)
     {
         bool flag = false;
         System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
         try
         {
-            yy((hj*)_this, "The C++ module failed to load.\n");
+            SetMessage((MessageHolder*)_this, "The C++ module failed to load.\n");
             // The empty try with work in finally stops a thread abort from separating the
             // increment from the flag. The catch below then undoes the increment exactly when it
             // happened.
@@ -1826,7 +1828,7 @@ internal partial class Module1
                 System.Threading.Interlocked.Increment(ref qe);
                 flag = true;
             }
-            yn(_this);
+            InitializeAppDomain(_this);
         }
         catch (System.Exception innerException)
         {
@@ -1834,37 +1836,37 @@ internal partial class Module1
             // increment would drop the counter one too far.
             if (flag)
             {
-                ys(_this, innerException);
+                CleanupAfterFailedLoad(_this, innerException);
             }
-            // The message set by the last yy call becomes the outer error text, so each step sets
-            // its message before doing any work.
-            aae(yz((hj*)_this), innerException);
+            // The message set by the last SetMessage call becomes the outer error text, so each
+            // step sets its message before doing any work.
+            ThrowModuleLoadException(GetMessage((MessageHolder*)_this), innerException);
         }
     }
 
-    internal static unsafe c.LanguageSupport* yu(c.LanguageSupport* _this)
+    internal static unsafe c.LanguageSupport* CreateLanguageSupport(c.LanguageSupport* _this)
     {
-        yw((hj*)_this);
+        CreateMessageHolder((MessageHolder*)_this);
         return _this;
     }
 
-    internal static unsafe void yv(c.LanguageSupport* _this)
+    internal static unsafe void DestroyLanguageSupport(c.LanguageSupport* _this)
     {
-        yx((hj*)_this);
+        FreeMessageHolder((MessageHolder*)_this);
     }
 
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe hj* yw(hj* holder)
+    internal static unsafe MessageHolder* CreateMessageHolder(MessageHolder* holder)
     {
-        // The handle starts with a null target. yy fills it in later, and its raw value lives in
-        // the first 4 bytes of the holder.
+        // The handle starts with a null target. SetMessage fills it in later, and its raw value
+        // lives in the first 4 bytes of the holder.
         System.IntPtr handle = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(null);
         *(int*)holder = (int)handle.ToPointer();
         return holder;
     }
 
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void yx(hj* holder)
+    internal static unsafe void FreeMessageHolder(MessageHolder* holder)
     {
         nint pointer = new System.IntPtr(*(int*)holder);
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)pointer;
@@ -1874,7 +1876,7 @@ internal partial class Module1
     }
 
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe hj* yy(hj* holder, string message)
+    internal static unsafe MessageHolder* SetMessage(MessageHolder* holder, string message)
     {
         nint pointer = new System.IntPtr(*(int*)holder);
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)pointer;
@@ -1882,11 +1884,11 @@ internal partial class Module1
         return holder;
     }
 
-    internal static unsafe string yz(hj* holder)
+    internal static unsafe string GetMessage(MessageHolder* holder)
     {
         nint pointer = new System.IntPtr(*(int*)holder);
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)pointer;
-        // Returns null if no message has been set since yw.
+        // Returns null if no message has been set since CreateMessageHolder.
         return (string)handle.Target;
     }
 

@@ -58,7 +58,7 @@ namespace c
         internal enum State { }
     }
 
-    /// <summary>Holds the module's load message: an hj at offset 0.</summary>
+    /// <summary>Holds the module's load message: a MessageHolder at offset 0.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 4)]
     internal struct LanguageSupport { }
 
@@ -67,7 +67,7 @@ namespace c
 
 /// <summary>The raw value of a GCHandle to the current message, in its first 4 bytes.</summary>
 [StructLayout(LayoutKind.Sequential, Size = 4)]
-internal struct hj { }
+internal struct MessageHolder { }
 
 internal enum __enative_startup_state { __uninitialized, __initializing, __initialized }
 

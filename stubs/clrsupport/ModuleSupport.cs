@@ -2,28 +2,28 @@
 // managed objects, raising module-load errors and registering the unload handler.
 internal partial class Module1
 {
-    public static partial void aae(string p0, System.Exception p1)
+    public static partial void ThrowModuleLoadException(string message, System.Exception innerException)
     {
-        throw new ModuleLoadException(p0, p1);
+        throw new ModuleLoadException(message, innerException);
     }
 
-    public static partial void aae(string p0)
+    public static partial void ThrowModuleLoadException(string message)
     {
-        throw new ModuleLoadException(p0);
+        throw new ModuleLoadException(message);
     }
 
-    public static partial void aag(System.Exception p0, System.Exception p1)
+    public static partial void ThrowModuleLoadExceptionHandlerException(System.Exception innerException, System.Exception nestedException)
     {
-        throw new ModuleLoadExceptionHandlerException(p0, p1);
+        throw new ModuleLoadExceptionHandlerException(innerException, nestedException);
     }
 
     /// <summary>
     /// The handler runs when this domain unloads or, for the default domain, when the process exits.
     /// </summary>
-    public static partial void aah(System.EventHandler p0)
+    public static partial void AddUnloadHandler(System.EventHandler handler)
     {
-        System.AppDomain.CurrentDomain.DomainUnload += p0;
-        System.AppDomain.CurrentDomain.ProcessExit += p0;
+        System.AppDomain.CurrentDomain.DomainUnload += handler;
+        System.AppDomain.CurrentDomain.ProcessExit += handler;
     }
 }
 
