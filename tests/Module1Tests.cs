@@ -63,7 +63,7 @@ public unsafe class Module1Tests
         Assert.Equal(__enative_startup_state.__initialized, Module1.__native_startup_state);
         Assert.Equal(1, Module1.ps);
         MethodInfo method = typeof(Module1).GetMethod("xy", BindingFlags.NonPublic | BindingFlags.Static);
-        Assert.Equal(method.MethodHandle.GetFunctionPointer(), (IntPtr)Module1.zv((delegate*<void*>)method.MetadataToken));
+        Assert.Equal(method.MethodHandle.GetFunctionPointer(), (IntPtr)Module1.ResolveMethodToken((delegate*<void*>)method.MetadataToken));
         Ran.Clear();
         Module1._AtModuleExit_m(&First);
 
@@ -149,18 +149,18 @@ public unsafe class Module1Tests
     {
         try
         {
-            Assert.False(Module1.xp());
+            Assert.False(Module1.DllMainReasonRecorded());
             Assert.True(Module1.CanStartNativeRuntime());
             Module1.__native_dllmain_reason = 1u;
-            Assert.True(Module1.xq());
+            Assert.True(Module1.IsProcessAttach());
             Assert.False(Module1.CanStartNativeRuntime());
             Module1.__native_dllmain_reason = 2u;
-            Assert.True(Module1.xt());
+            Assert.True(Module1.NoNativeEntryPointRunning());
             Module1.__native_dllmain_reason = 0u;
-            Assert.True(Module1.xr());
-            Assert.False(Module1.xt());
+            Assert.True(Module1.IsProcessDetach());
+            Assert.False(Module1.NoNativeEntryPointRunning());
             Module1.__native_vcclrit_reason = 0u;
-            Assert.True(Module1.xt());
+            Assert.True(Module1.NoNativeEntryPointRunning());
         }
         finally
         {

@@ -120,7 +120,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool CanStartNativeRuntime()
     {
-        return xt();
+        return NoNativeEntryPointRunning();
     }
 
     internal static void StartNativeRuntime()

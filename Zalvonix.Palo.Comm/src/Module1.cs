@@ -1572,7 +1572,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool xp()
+    internal static bool DllMainReasonRecorded()
     {
         int result;
         // uint.MaxValue means the reason was never recorded.
@@ -1588,21 +1588,21 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool xq()
+    internal static bool IsProcessAttach()
     {
         // True only when the recorded reason is exactly 1.
         return (byte)((__native_dllmain_reason != 1u) ? 0 : 1) != 0;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool xr()
+    internal static bool IsProcessDetach()
     {
         // True only when the recorded reason is exactly 0.
         return (byte)((__native_dllmain_reason != 0u) ? 0 : 1) != 0;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool xs()
+    internal static bool VcclritReasonRecorded()
     {
         int result;
         if (__native_vcclrit_reason == uint.MaxValue)
@@ -1617,7 +1617,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool xt()
+    internal static bool NoNativeEntryPointRunning()
     {
         int result;
         if (__native_dllmain_reason == uint.MaxValue)
@@ -2173,18 +2173,18 @@ internal partial class Module1
     }
 
     [System.Diagnostics.DebuggerStepThrough]
-    internal static System.ModuleHandle zu()
+    internal static System.ModuleHandle ThisModuleHandle()
     {
         System.ModuleHandle result = typeof(c.ThisModule).Module.ModuleHandle;
         return result;
     }
 
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe delegate*<void*> zv(delegate*<void*> methodToken)
+    internal static unsafe delegate*<void*> ResolveMethodToken(delegate*<void*> methodToken)
     {
         System.IntPtr functionPointer;
         System.RuntimeMethodHandle runtimeMethodHandle;
-        System.ModuleHandle moduleHandle = zu();
+        System.ModuleHandle moduleHandle = ThisModuleHandle();
         // The argument is read as a metadata token of this module, not as a callable address. Only
         // the resolved pointer is callable.
         runtimeMethodHandle = moduleHandle.ResolveMethodHandle((int)methodToken);
