@@ -104,11 +104,11 @@ public unsafe class Module1Tests
         int count = Module1.sh;
         Module1.sg = null;
 
-        Module1.zm();
-        Module1.zm();
-        Module1.zn();
+        Module1.AddLockReference();
+        Module1.AddLockReference();
+        Module1.RemoveLockReference();
         bool afterOne = Module1.zl();
-        Module1.zn();
+        Module1.RemoveLockReference();
         bool afterBoth = Module1.zl();
 
         Module1.sg = held;

@@ -206,7 +206,7 @@ internal partial class Module1
             se = null;
             sf = null;
             sd = 0u;
-            zt();
+            ReleaseLockReference();
         }
     }
 
@@ -218,7 +218,7 @@ internal partial class Module1
             __onexitbegin_app_domain = null;
             __onexitend_app_domain = null;
             __exit_list_size_app_domain = 0u;
-            zt();
+            ReleaseLockReference();
         }
     }
 
@@ -242,7 +242,7 @@ internal partial class Module1
 
     internal static unsafe int _atexit_m_appdomain(delegate*<void> function)
     {
-        bool locked = zq();
+        bool locked = TryEnterLock();
         try
         {
             int* first = (int*)_decode_pointer(__onexitbegin_app_domain);
@@ -269,7 +269,7 @@ internal partial class Module1
         {
             if (locked)
             {
-                zr();
+                TryExitLock();
             }
         }
     }

@@ -49,8 +49,8 @@ internal partial class Module1
     internal static unsafe void* sg;
 
     /// <summary>
-    /// Reference count of users. zm adds one, and zn or zt remove one. When it falls to zero, zk
-    /// runs.
+    /// Reference count of users. AddLockReference adds one, and RemoveLockReference or
+    /// ReleaseLockReference remove one. When it falls to zero, zk runs.
     /// </summary>
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static int sh;
@@ -2047,7 +2047,7 @@ internal partial class Module1
     }
 
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void zm()
+    internal static unsafe void AddLockReference()
     {
         // The lock object is created on first use, and the count is reset at that time. The count
         // is then raised on every call, including the first.
@@ -2062,9 +2062,9 @@ internal partial class Module1
     }
 
     [System.Diagnostics.DebuggerStepThrough]
-    internal static void zn()
+    internal static void RemoveLockReference()
     {
-        // Each drop must match an earlier zm. Reaching zero calls zk, and dropping again after
+        // Each drop pairs with an earlier AddLockReference. At zero, zk runs; dropping again after
         // that makes sh negative.
         sh = sh - 1;
         if (sh == 0)
@@ -2087,11 +2087,11 @@ internal partial class Module1
 
     [System.Diagnostics.DebuggerStepThrough]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool zq()
+    internal static bool TryEnterLock()
     {
         bool result = false;
         // Monitor.Enter runs only when a lock object exists. The result tells the caller whether a
-        // matching zr exit is owed.
+        // matching TryExitLock is owed.
         if (zl())
         {
             System.Threading.Monitor.Enter(zj());
@@ -2102,12 +2102,12 @@ internal partial class Module1
 
     [System.Diagnostics.DebuggerStepThrough]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool zr()
+    internal static bool TryExitLock()
     {
         bool result = false;
         if (zl())
         {
-            // Exits only if the lock object exists. It must follow a successful zq on the same
+            // Exits only if the lock exists. It must follow a successful TryEnterLock on the same
             // thread, or Monitor.Exit throws.
             System.Threading.Monitor.Exit(zj());
             result = true;
@@ -2119,12 +2119,12 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool zs()
     {
-        zm();
+        AddLockReference();
         return zl();
     }
 
     [System.Diagnostics.DebuggerStepThrough]
-    internal static void zt()
+    internal static void ReleaseLockReference()
     {
         sh = sh - 1;
         if (sh == 0)
