@@ -1738,7 +1738,8 @@ internal partial class Module1
     [System.Diagnostics.DebuggerStepThrough]
     internal static unsafe void RegisterForUnloadEvents(c.LanguageSupport* _this)
     {
-        // The message is set first, so a failure while registering OnDomainUnload is reported with it.
+        // The message is set first, so a failure while registering OnDomainUnload is
+        // reported with it.
         SetMessage((MessageHolder*)_this, "The C++ module failed to load during registration for the unload events.\n");
         AddUnloadHandler(OnDomainUnload);
     }
